@@ -5,7 +5,6 @@ using Volo.Abp.Localization;
 using Volo.Abp.Domain.Services;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Validation;
-using Volo.Abp.ObjectMapping;
 using ZENVELIX.Common.RegionCultures;
 using ZENVELIX.Common.RegionCultureInfo.Application.Contracts.CountriesRegions;
 
