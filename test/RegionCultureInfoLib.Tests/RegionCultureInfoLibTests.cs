@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Net.Http.Json;
 using System.Threading.Tasks;
@@ -79,12 +80,12 @@ public class RegionCultureInfoLibTests : IClassFixture<WebApplicationFactory<Pro
     }
 
     [Fact]
-    public async Task TimeZones_AllAndById_RejectsUnknownId()
+    public async Task TimeZones_AllAndById_UnknownIdGivesNoContent()
     {
         Assert.Equal(TimeZoneInfo.GetSystemTimeZones().Count, (await Get<List<TimeZonesEntity>>("getalltimezones")).Count);
         var london = await Get<TimeZonesEntity>("gettimezonebyid?id=Europe/London");
         Assert.Equal(("Europe/London", TimeSpan.Zero), (london.Id, london.BaseUtcOffset));
-        await AssertFails("gettimezonebyid?id=Nowhere/Unknown");
+        Assert.Equal(HttpStatusCode.NoContent, (await _client.GetAsync("api/countryregion/gettimezonebyid?id=Nowhere/Unknown")).StatusCode);
     }
 
     [Fact]

@@ -159,7 +159,7 @@ public class CountryRegionManager : DomainService, ICountryRegionManager
     /// </summary>
     public TimeZonesEntity GetTimeZonesInfoAsync(string id)
     {
-        var timeZoneInfo = TimeZoneInfo.FindSystemTimeZoneById(id);
+        TimeZoneInfo.TryFindSystemTimeZoneById(id, out var timeZoneInfo);
         if (timeZoneInfo != null)
         {
             return new TimeZonesEntity

@@ -19,6 +19,7 @@ public abstract class CountryRegionControllerBase<T> : AbpControllerBase
     private readonly ICountryRegionAppService _appService;
 
     public CountryRegionControllerBase(ICountryRegionAppService appService)
+        : this()
     {
         _appService =appService;
     }
