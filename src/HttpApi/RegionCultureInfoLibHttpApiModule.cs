@@ -19,9 +19,9 @@ public class RegionCultureInfoLibHttpApiModule : AbpModule
     /// </summary>
     public override void PreConfigureServices(ServiceConfigurationContext context)
     {
-        PreConfigure<IMvcBuilder>(mvcbuilder =>
+        PreConfigure<IMvcBuilder>(mvcBuilder =>
         {
-            mvcbuilder.AddApplicationPartIfNotExists(typeof(RegionCultureInfoLibHttpApiModule).Assembly);
+            mvcBuilder.AddApplicationPartIfNotExists(typeof(RegionCultureInfoLibHttpApiModule).Assembly);
         });
     }
     /// <summary>

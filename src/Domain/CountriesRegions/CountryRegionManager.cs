@@ -24,10 +24,10 @@ public class CountryRegionManager : DomainService, ICountryRegionManager
         var currencyList = GetAllCurrencyInfoAsync();
         var timeZonesList = GetAllTimeZonesInfoAsync();
         var languageList = GetAllLanguageInfo();
-        var timeFormatLsit = GetTimeFormats();
+        var timeFormatList = GetTimeFormats();
         var dateFormatList = GetDateFormats();
         return new RegionCultureMasterEntity(regionList, currencyList,
-                                              dateFormatList, timeFormatLsit, languageList,
+                                              dateFormatList, timeFormatList, languageList,
                                               timeZonesList);
     }
     /// <summary>
@@ -36,7 +36,7 @@ public class CountryRegionManager : DomainService, ICountryRegionManager
     /// </summary>
     public List<CountryRegionEntity> GetAllCountriesInfoAsync()
     {
-        var regionlist = new List<CountryRegionEntity>();
+        var regionList = new List<CountryRegionEntity>();
 
         foreach (var cultureInfo in CultureInfo.GetCultures(CultureTypes.SpecificCultures))
         {
@@ -48,9 +48,9 @@ public class CountryRegionManager : DomainService, ICountryRegionManager
             {
                 // Keeps only the first culture seen for each region. For example, en-US and es-US
                 // both map to one US entry.
-                if (regionlist.FindIndex(c => c.EnglishName == region.EnglishName) == -1)
+                if (regionList.FindIndex(c => c.EnglishName == region.EnglishName) == -1)
                 {
-                    regionlist.Add(new CountryRegionEntity
+                    regionList.Add(new CountryRegionEntity
                     {
                         EnglishName = region.EnglishName,
                         Name = region.Name,
@@ -63,7 +63,7 @@ public class CountryRegionManager : DomainService, ICountryRegionManager
             }
 
         }
-        return regionlist.OrderBy(c => c.Name).ToList();
+        return regionList.OrderBy(c => c.Name).ToList();
     }
 
     /// <summary>
