@@ -18,7 +18,7 @@ public class CountryRegionManager : DomainService, ICountryRegionManager
     /// <summary>
     /// Each list is built fresh, so every call walks all cultures several times.
     /// </summary>
-    public ZENVELIX.Common.RegionCultures.RegionCultureMasterEntity GetRegionCultureMasterData()
+    public RegionCultureMasterEntity GetRegionCultureMasterData()
     {
         var regionList = GetAllCountriesInfoAsync();
         var currencyList = GetAllCurrencyInfoAsync();
@@ -41,10 +41,9 @@ public class CountryRegionManager : DomainService, ICountryRegionManager
         foreach (var cultureInfo in CultureInfo.GetCultures(CultureTypes.SpecificCultures))
         {
             var region = new RegionInfo(cultureInfo.Name);
-            var intV = 0;
             // Skips regions whose name is all digits, such as numeric area codes, since they have
             // no dial code.
-            if (!int.TryParse(region.Name, out intV))
+            if (!int.TryParse(region.Name, out _))
             {
                 // Keeps only the first culture seen for each region. For example, en-US and es-US
                 // both map to one US entry.
@@ -72,8 +71,7 @@ public class CountryRegionManager : DomainService, ICountryRegionManager
     /// </summary>
     public CountryRegionEntity GetCountryInfo(string name)
     {
-        var intV = 0;
-        if (int.TryParse(name, out intV))
+        if (int.TryParse(name, out _))
         {
             throw new ArgumentException();
         }
@@ -112,8 +110,7 @@ public class CountryRegionManager : DomainService, ICountryRegionManager
         foreach (var cultureInfo in CultureInfo.GetCultures(CultureTypes.SpecificCultures))
         {
             var region = new RegionInfo(cultureInfo.Name);
-            var intV = 0;
-            if (!int.TryParse(region.Name, out intV))
+            if (!int.TryParse(region.Name, out _))
             {
                 if (currencyList.FindIndex(c => c.CurrencyISOSymbol == region.ISOCurrencySymbol) == -1)
                 {
